@@ -136,6 +136,444 @@ namespace ASP
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control726() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "English (United States)";
+            @__ctrl.Value = "en-US";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control727() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "English (United Kingdom)";
+            @__ctrl.Value = "en-GB";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control728() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "English (Australia)";
+            @__ctrl.Value = "en-AU";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control729() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "German (Germany)";
+            @__ctrl.Value = "de-DE";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control725(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control726();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control727();
+            __ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control728();
+            __ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control729();
+            __ctrl.Add(@__ctrl4);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlLocaleComboBox() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.LocaleComboBox = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LocaleComboBox";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control725(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlInactivityTimeout() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.InactivityTimeout = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "InactivityTimeout";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(60, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSiteURL() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.SiteURL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SiteURL";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlForceSSL() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ForceSSL = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ForceSSL";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlShowRecentActivityGridTo() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.ShowRecentActivityGridTo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowRecentActivityGridTo";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control679(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlNodeAnimationCount() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.NodeAnimationCount = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NodeAnimationCount";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(60, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPasswordGenComplianceRetries() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.PasswordGenComplianceRetries = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordGenComplianceRetries";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(60, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control731() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "1,000";
+            @__ctrl.Value = "1000";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control732() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "10,000";
+            @__ctrl.Value = "10000";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control733() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "100,000";
+            @__ctrl.Value = "100000";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control730(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control731();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control732();
+            __ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control733();
+            __ctrl.Add(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlMaxReportSize() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.MaxReportSize = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MaxReportSize";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control730(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage1() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image1";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = global::System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "Each Bad Passwords entry is read as a regular expression, so one entry can match many passwords.";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlUseRegExMatchingBadPasswords() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.UseRegExMatchingBadPasswords = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UseRegExMatchingBadPasswords";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control735() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Type";
+            @__ctrl.Text = "Node type, then title";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control736() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Title";
+            @__ctrl.Text = "Title only";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control734(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control735();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control736();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlSortNavTree() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.SortNavTree = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SortNavTree";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control734(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAllowAuditPurging() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AllowAuditPurging = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowAuditPurging";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control738() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Clickable icon";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control739() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "Hyperlink";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control737(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control738();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control739();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowIconForURLFields() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowIconForURLFields = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowIconForURLFields";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control737(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAllowDocuments() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AllowDocuments = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowDocuments";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlHandshakeListAdminsOnly() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.HandshakeListAdminsOnly = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HandshakeListAdminsOnly";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control741() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "1 MB";
+            @__ctrl.Value = "1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control742() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "5 MB";
+            @__ctrl.Value = "5";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control743() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "10 MB";
+            @__ctrl.Value = "10";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control744() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "50 MB";
+            @__ctrl.Value = "50";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control740(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control741();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control742();
+            __ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control743();
+            __ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control744();
+            __ctrl.Add(@__ctrl4);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlMaxDocumentSize() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.MaxDocumentSize = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MaxDocumentSize";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control740(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlAllowedDocumentTypes() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.AllowedDocumentTypes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowedDocumentTypes";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlDisableGuidedTour() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.DisableGuidedTour = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DisableGuidedTour";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlHideEmailsInPermalinks() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.HideEmailsInPermalinks = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideEmailsInPermalinks";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control407(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control408() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
@@ -666,6 +1104,150 @@ namespace ASP
             @__ctrl.Text = "9";
             @__ctrl.Value = "9";
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control441(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control442();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control443();
+            __ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control444();
+            __ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control445();
+            __ctrl.Add(@__ctrl4);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control446();
+            __ctrl.Add(@__ctrl5);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control447();
+            __ctrl.Add(@__ctrl6);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlMobilePinLength() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.MobilePinLength = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MobilePinLength";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(330, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control441(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the Mobile Access tab. Its first list switches the other mobile settings on and
+        /// off in the browser through mobileAccessClicked().
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlMobileAccessPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.MobileAccessPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MobileAccessPage";
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl1;
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl2;
+            global::Telerik.Web.UI.RadComboBox __ctrl3;
+            global::Telerik.Web.UI.RadComboBox __ctrl4;
+            global::Telerik.Web.UI.RadComboBox __ctrl5;
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                <div style=\"padding: 10px;\">\r\n\r\n                    <strong>Allow acc" +
+                        "ess from the mobile client:</strong><br />\r\n                    "));
+            __ctrl1 = this.__BuildControlMobileAccessEnabled();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Give new user a" +
+                        "ccounts mobile access:</strong><br />\r\n                    "));
+            __ctrl2 = this.__BuildControlMobileAccessPermissionsDefault();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Authentication " +
+                        "for the mobile client:</strong>&nbsp;<br />\r\n                    "));
+            __ctrl3 = this.__BuildControlMobileAuthenticationOption();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Mobile theme:</" +
+                        "strong>&nbsp;<br />\r\n                    "));
+            __ctrl4 = this.__BuildControlMobileTheme();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n                    <br /><br />\r\n\r\n                    <strong>Length of the M" +
+                        "obile Pin Number:</strong>&nbsp;<br />\r\n                    "));
+            __ctrl5 = this.__BuildControlMobilePinLength();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(" \r\n\r\n                </div>\r\n                "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            global::Telerik.Web.UI.RadPageView __ctrl1;
+            global::Telerik.Web.UI.RadPageView __ctrl2;
+            global::Telerik.Web.UI.RadPageView __ctrl3;
+            global::Telerik.Web.UI.RadPageView __ctrl4;
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <h2>Password Options</h2>\r\n        "));
+            __ctrl1 = this.__BuildControlPasswordOptionsPage();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <h2>Password List Options</h2>\r\n        "));
+            __ctrl2 = this.__BuildControlPasswordListOptionsPage();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <h2>Mobile Access</h2>\r\n        "));
+            __ctrl3 = this.__BuildControlMobileAccessPage();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        <h2>Miscellaneous</h2>\r\n        "));
+            __ctrl4 = this.__BuildControlMiscellaneousPage();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the whole page: the document head with the page's script, then the server form
+        /// that holds the four tabs, so that their controls can post back.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(admin_systemsettings_default_aspx @__ctrl) {
+            global::System.Web.UI.HtmlControls.HtmlForm __ctrl1;
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n    <script type=\"text/javascript\">\r\n" +
+                        "        // With No chosen under mobile access, the other mobile settings are disabled; with Yes, enabled.\r\n" +
+                        "        function mobileAccessClicked() {\r\n" +
+                        "            var no = document.getElementById('MobileAccessEnabled_1').checked;\r\n" +
+                        "            var fields = document.querySelectorAll('#MobileAccessPermissionsDefault input, #MobileAuthenticationOption, #MobileTheme, #MobilePinLength');\r\n" +
+                        "            for (var i = 0; i < fields.length; i++) fields[i].disabled = no;\r\n" +
+                        "        }\r\n" +
+                        "    </script>\r\n</head>\r\n<body>\r\n    "));
+            __ctrl1 = this.__BuildControlform1();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public admin_systemsettings_default_aspx() {
+            this.AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+            if ((global::ASP.admin_systemsettings_default_aspx.@__initialized == false)) {
+                global::ASP.admin_systemsettings_default_aspx.@__stringResource = this.ReadStringResource();
+                global::ASP.admin_systemsettings_default_aspx.@__initialized = true;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.admin_systemsettings_default_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
         }
     }
 }

@@ -292,6 +292,606 @@ namespace ASP
             return @__ctrl;
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlExportPrivatePasswordLists() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ExportPrivatePasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportPrivatePasswordLists";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlExportSharedPasswordLists() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ExportSharedPasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportSharedPasswordLists";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control704() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode (UTF-8)";
+            @__ctrl.Value = "65001";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control705() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Western European (Windows)";
+            @__ctrl.Value = "1252";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control706() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode (UTF-16)";
+            @__ctrl.Value = "1200";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control703(Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            Telerik.Web.UI.RadComboBoxItem __ctrl0;
+            __ctrl0 = this.__BuildControl__control704();
+            @__ctrl.Add(__ctrl0);
+            Telerik.Web.UI.RadComboBoxItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control705();
+            @__ctrl.Add(__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control706();
+            @__ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlCodePage() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.CodePage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CodePage";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control703(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlCreatePLParentAccess() {
+            System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            this.CreatePLParentAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CreatePLParentAccess";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control679(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control708() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Add";
+            @__ctrl.Text = "Add Passwords";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control709() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Edit";
+            @__ctrl.Text = "Edit Passwords";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control710() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Delete";
+            @__ctrl.Text = "Delete Passwords";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control707(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl0;
+            __ctrl0 = this.__BuildControl__control708();
+            @__ctrl.Add(__ctrl0);
+            System.Web.UI.WebControls.ListItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control709();
+            @__ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control710();
+            @__ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlModifyPermission() {
+            System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            this.ModifyPermission = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ModifyPermission";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control707(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAddCreatorToTemplatePermissions() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AddCreatorToTemplatePermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddCreatorToTemplatePermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlPreventSecAdminPLPermissions() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.PreventSecAdminPLPermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreventSecAdminPLPermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control712() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Description";
+            @__ctrl.Text = "Description";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control713() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Image";
+            @__ctrl.Text = "Image";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control711(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl0;
+            __ctrl0 = this.__BuildControl__control712();
+            @__ctrl.Add(__ctrl0);
+            System.Web.UI.WebControls.ListItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control713();
+            @__ctrl.Add(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlCopyTemplateFields() {
+            System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            this.CopyTemplateFields = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyTemplateFields";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control711(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control715() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Show all Templates";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control716() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "Show only Templates the user can access";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control714(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl0;
+            __ctrl0 = this.__BuildControl__control715();
+            @__ctrl.Add(__ctrl0);
+            System.Web.UI.WebControls.ListItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control716();
+            @__ctrl.Add(__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlShowAllTemplates() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ShowAllTemplates = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowAllTemplates";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control714(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowImageChangeLinkingTemplate() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AllowImageChangeLinkingTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowImageChangeLinkingTemplate";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage8() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image8";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "The user still needs Modify access to the Password List the passwords come from.";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlCopyMoveForViewAccess() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.CopyMoveForViewAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyMoveForViewAccess";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlCopyMoveViewAllLists() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.CopyMoveViewAllLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyMoveViewAllLists";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlImage4() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image4";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "Security Administrators see all users, whatever this setting.";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlRestrictUserSearchToCommonGroups() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.RestrictUserSearchToCommonGroups = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RestrictUserSearchToCommonGroups";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlOverrideNewSharedPasswordListSettings() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.OverrideNewSharedPasswordListSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OverrideNewSharedPasswordListSettings";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlOverrideNewPrivatePasswordListSettings() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.OverrideNewPrivatePasswordListSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OverrideNewPrivatePasswordListSettings";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAutoSelectLinkTemplate() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AutoSelectLinkTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoSelectLinkTemplate";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowUnlinkingTemplate() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AllowUnlinkingTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowUnlinkingTemplate";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAddPrivatePasswordList() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AddPrivatePasswordList = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddPrivatePasswordList";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlPrivatePasswordListTitle() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.PrivatePasswordListTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PrivatePasswordListTitle";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAddSharedPasswordList() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AddSharedPasswordList = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddSharedPasswordList";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlSharedPasswordListTitle() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.SharedPasswordListTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SharedPasswordListTitle";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlShowAccountTypeLabel() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.ShowAccountTypeLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowAccountTypeLabel";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlHideLastUpdatedColumn() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.HideLastUpdatedColumn = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideLastUpdatedColumn";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlNewPasswordListPermissions() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.NewPasswordListPermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NewPasswordListPermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control679(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlNestedPasswordLists() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.NestedPasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NestedPasswordLists";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowMultiplePermissions() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AllowMultiplePermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowMultiplePermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlAllowViewPasswordListPermissions() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.AllowViewPasswordListPermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowViewPasswordListPermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control687(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control718() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Never";
+            @__ctrl.Value = "0";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control719() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Only to new Password Lists";
+            @__ctrl.Value = "1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control720() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "To all its Password Lists";
+            @__ctrl.Value = "2";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control717(Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            Telerik.Web.UI.RadComboBoxItem __ctrl0;
+            __ctrl0 = this.__BuildControl__control718();
+            @__ctrl.Add(__ctrl0);
+            Telerik.Web.UI.RadComboBoxItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control719();
+            @__ctrl.Add(__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control720();
+            @__ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlAutoListAdminAccess() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.AutoListAdminAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoListAdminAccess";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control717(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control722() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Do not send an alert";
+            @__ctrl.Value = "None";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control723() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Password Lists";
+            @__ctrl.Value = "Password Lists";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control724() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "System Settings";
+            @__ctrl.Value = "System Settings";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control721(Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            Telerik.Web.UI.RadComboBoxItem __ctrl0;
+            __ctrl0 = this.__BuildControl__control722();
+            @__ctrl.Add(__ctrl0);
+            Telerik.Web.UI.RadComboBoxItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control723();
+            @__ctrl.Add(__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control724();
+            @__ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlDeletedPasswordListAlert() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.DeletedPasswordListAlert = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "DeletedPasswordListAlert";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control721(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Info icon with a hover note. The text is shown only as a tooltip, so it must stay
         /// readable as plain text without markup.
@@ -747,6 +1347,151 @@ namespace ASP
             Telerik.Web.UI.RadComboBoxItem __ctrl5;
             __ctrl5 = this.__BuildControl__control702();
             @__ctrl.Add(__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBox __BuildControlMinimumPasswordStrength() {
+            Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBox();
+            this.MinimumPasswordStrength = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MinimumPasswordStrength";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control696(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Builds the Password Options tab: the password and generator settings, each after its
+        /// heading, in the order they appear on the page.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadPageView __BuildControlPasswordOptionsPage() {
+            Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadPageView();
+            this.PasswordOptionsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordOptionsPage";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                    <div style=""padding: 10px;"">
+
+                        <strong>When a linked Password is deleted or restored, do the same in the other Password Lists it is linked to:</strong>&nbsp;"));
+            System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = this.__BuildControlImage7();
+            @__parser.AddParsedSubObject(__ctrl1);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                        <br />
+                        "));
+            System.Web.UI.WebControls.RadioButtonList __ctrl2;
+            __ctrl2 = this.__BuildControlSyncLinkedPasswordDeleteStatus();
+            @__parser.AddParsedSubObject(__ctrl2);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Show the Self Destruct Message option for passwords:</strong>&nbsp;
+                        <br />
+                        "));
+            System.Web.UI.WebControls.RadioButtonList __ctrl3;
+            __ctrl3 = this.__BuildControlShowSelfDestructPassword();
+            @__parser.AddParsedSubObject(__ctrl3);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Enable the Compare screen for users with the following access:</strong>&nbsp;
+                        <br />
+                        "));
+            System.Web.UI.WebControls.CheckBoxList __ctrl4;
+            __ctrl4 = this.__BuildControlEnableCompareScreen();
+            @__parser.AddParsedSubObject(__ctrl4);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>On the Compare screen, password fields are:</strong>&nbsp;
+                        <br />
+                        "));
+            System.Web.UI.WebControls.RadioButtonList __ctrl5;
+            __ctrl5 = this.__BuildControlCompareScreenPasswordVisibility();
+            @__parser.AddParsedSubObject(__ctrl5);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Prevent users from creating their own Password Generators:</strong>&nbsp;
+                        <br />
+                        "));
+            System.Web.UI.WebControls.RadioButtonList __ctrl6;
+            __ctrl6 = this.__BuildControlPreventPersonalGenerator();
+            @__parser.AddParsedSubObject(__ctrl6);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Check each user's Password Generator settings against these managed settings:</strong>&nbsp;
+                        <br />
+                        "));
+            System.Web.UI.WebControls.RadioButtonList __ctrl7;
+            __ctrl7 = this.__BuildControlCheckManagedSettings();
+            @__parser.AddParsedSubObject(__ctrl7);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Default Password Generator:</strong>&nbsp;
+                        "));
+            Telerik.Web.UI.RadComboBox __ctrl8;
+            __ctrl8 = this.__BuildControlDefaultPasswordGenerator();
+            @__parser.AddParsedSubObject(__ctrl8);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Prevent users from changing the Password Generator of a Password List:</strong>&nbsp;
+                        <br />
+                        "));
+            System.Web.UI.WebControls.RadioButtonList __ctrl9;
+            __ctrl9 = this.__BuildControlPreventGeneratorChange();
+            @__parser.AddParsedSubObject(__ctrl9);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Password Generator used by the toolbar:</strong>&nbsp;
+                        "));
+            Telerik.Web.UI.RadComboBox __ctrl10;
+            __ctrl10 = this.__BuildControlDefaultPasswordGeneratorToolbar();
+            @__parser.AddParsedSubObject(__ctrl10);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+
+                        <strong>Lowest password strength allowed:</strong>&nbsp;
+                        "));
+            Telerik.Web.UI.RadComboBox __ctrl11;
+            __ctrl11 = this.__BuildControlMinimumPasswordStrength();
+            @__parser.AddParsedSubObject(__ctrl11);
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+
+                        <br /><br />
+                    </div>
+
+                "));
+            return @__ctrl;
         }
     }
 }
