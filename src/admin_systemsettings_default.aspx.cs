@@ -1224,6 +1224,7 @@ namespace ASP
                         "            var fields = document.querySelectorAll('#MobileAccessPermissionsDefault input, #MobileAuthenticationOption, #MobileTheme, #MobilePinLength');\r\n" +
                         "            for (var i = 0; i < fields.length; i++) fields[i].disabled = no;\r\n" +
                         "        }\r\n" +
+                        "        window.addEventListener('load', mobileAccessClicked);\r\n" +
                         "    </script>\r\n</head>\r\n<body>\r\n    "));
             __ctrl1 = this.__BuildControlform1();
             __parser.AddParsedSubObject(__ctrl1);
