@@ -163,6 +163,10 @@ Hide users' email addresses in Permalinks: | HideEmailsInPermalinks | True,False
         byte[] image = web.DownloadData(PageServer.Site + "/images/comment.png");
         Assert.Equal("image/png", web.ResponseHeaders["Content-Type"]);
         Assert.NotEmpty(image);
+        foreach (string hidden in new[] { "/web.config", "/bin/SystemSettings.dll" }) {
+            WebException refused = Assert.Throws<WebException>(() => web.DownloadData(PageServer.Site + hidden));
+            Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)refused.Response).StatusCode);
+        }
     }
 
     private static string Values(string html, Match control) {
