@@ -7,6 +7,7 @@ here=$(cd "$(dirname "$0")" && pwd)
 PORT=${PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
 run=$(mktemp -d)
+chmod 755 "$run" # nginx's workers keep request bodies under it
 sed -e "s|@PORT@|$PORT|g; s|@FCGI_PORT@|$FCGI_PORT|g; s|@SITE@|$here/site|g; s|@RUN@|$run|g" "$here/nginx.conf" > "$run/nginx.conf"
 fastcgi-mono-server4 /applications=/:"$here/site" /socket=tcp:127.0.0.1:"$FCGI_PORT" &
 mono_pid=$!

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -145,6 +146,9 @@ Hide users' email addresses in Permalinks: | HideEmailsInPermalinks | True,False
         form["ExportPrivatePasswordLists"] = "False";
         form["CodePage"] = "1200";
         form["MobileAuthenticationOption"] = "19";
+        // A long list makes the postback larger than nginx keeps in memory, so it goes through its temporary folder.
+        string types = string.Join(", ", Enumerable.Repeat("docx", 3000));
+        form["AllowedDocumentTypes"] = types;
         string back = Encoding.UTF8.GetString(web.UploadValues(PageServer.Url, form));
 
         Assert.True(Checked(back, "EnableCompareScreen_0"));
@@ -155,6 +159,7 @@ Hide users' email addresses in Permalinks: | HideEmailsInPermalinks | True,False
         Assert.Equal("1200", Selected(back, "CodePage"));
         Assert.Equal("19", Selected(back, "MobileAuthenticationOption"));
         Assert.Equal("0", Selected(back, "AutoListAdminAccess"));
+        Assert.Contains("value=\"" + types + "\"", back);
     }
 
     [Fact]
