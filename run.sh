@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Serves the System Settings page at http://127.0.0.1:$PORT/admin/systemsettings/default.aspx
-# (PORT 8080 unless set) until stopped: fastcgi-mono-server4 runs the site, nginx sits in front.
+# (PORT 8080 unless set) until stopped, or until one of its two servers stops: fastcgi-mono-server4
+# runs the site, nginx sits in front.
 # Build first: dotnet build src
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
@@ -14,4 +15,4 @@ mono_pid=$!
 nginx -c "$run/nginx.conf" &
 nginx_pid=$!
 trap 'kill $mono_pid $nginx_pid 2>/dev/null; wait; rm -rf "$run"' EXIT INT TERM
-wait
+wait -n

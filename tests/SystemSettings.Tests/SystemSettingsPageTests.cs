@@ -14,25 +14,36 @@ public sealed class PageServer : IDisposable
 {
     public const string Site = "http://127.0.0.1:18080";
     public const string Url = Site + "/admin/systemsettings/default.aspx";
+    public static readonly string Root = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
     private readonly Process process;
 
-    public PageServer() {
-        string root = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(root, "run.sh"))) {
-            root = Path.GetDirectoryName(root);
-        }
-        ProcessStartInfo start = new ProcessStartInfo("bash", "run.sh") { WorkingDirectory = root, UseShellExecute = false };
-        start.EnvironmentVariables["PORT"] = "18080";
-        start.EnvironmentVariables["FCGI_PORT"] = "19000";
-        process = Process.Start(start);
+    public PageServer() : this(Path.Combine(Root, "run.sh"), "18080", "19000") {
+    }
+
+    internal PageServer(string script, string port, string fcgiPort) {
+        process = Start(script, port, fcgiPort);
         for (int tries = 0; ; tries++) {
             try {
-                new WebClient().DownloadString(Url);
+                new WebClient().DownloadString("http://127.0.0.1:" + port + "/admin/systemsettings/default.aspx");
                 return;
             } catch (WebException) when (tries < 120) {
                 Thread.Sleep(500);
             }
         }
+    }
+
+    public static Process Start(string script, string port, string fcgiPort) {
+        ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + script + "\"") { UseShellExecute = false };
+        start.EnvironmentVariables["PORT"] = port;
+        start.EnvironmentVariables["FCGI_PORT"] = fcgiPort;
+        return Process.Start(start);
+    }
+
+    private static string FindRoot(string root) {
+        while (!File.Exists(Path.Combine(root, "run.sh"))) {
+            root = Path.GetDirectoryName(root);
+        }
+        return root;
     }
 
     public void Dispose() {
@@ -172,6 +183,23 @@ Hide users' email addresses in Permalinks: | HideEmailsInPermalinks | True,False
             WebException refused = Assert.Throws<WebException>(() => web.DownloadData(PageServer.Site + hidden));
             Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)refused.Response).StatusCode);
         }
+    }
+
+    [Fact]
+    public void StartServesFromAFolderWithASpaceAndStopsWhenItsPortIsTaken() {
+        string folder = Path.Combine(Path.GetTempPath(), "system settings " + Guid.NewGuid().ToString("N"));
+        Process.Start("ln", "-s \"" + PageServer.Root + "\" \"" + folder + "\"").WaitForExit();
+        using (new PageServer(Path.Combine(folder, "run.sh"), "18081", "19001")) {
+            // It returns once the page answers there.
+        }
+        File.Delete(folder);
+        Process taken = PageServer.Start(Path.Combine(PageServer.Root, "run.sh"), "18080", "19001");
+        bool stopped = taken.WaitForExit(30000);
+        if (!stopped) {
+            Process.Start("kill", "-TERM " + taken.Id).WaitForExit();
+        }
+        Assert.True(stopped, "run.sh stops when nginx cannot listen");
+        Assert.NotEqual(0, taken.ExitCode);
     }
 
     private static string Values(string html, Match control) {
